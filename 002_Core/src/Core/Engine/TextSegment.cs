@@ -45,7 +45,7 @@ namespace Core.Engine
 
                 foreach (Fragment f in sentence.AllFragments)
                 {
-                    text = f.Text;
+                    text = " " + f.Text + " ";
                     if (!bCaseSensitive)
                         text = text.ToLower();
                     if (text.IndexOf(s, StringComparison.Ordinal) != -1)
