@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Linq;
 using Core.Engine;
 using Core.Engine.Models;
@@ -20,7 +21,7 @@ namespace Tests
             return segment;
         }
 
-        internal static string[] Texts(System.Collections.Generic.List<Fragment> fragments)
+        internal static string[] Texts(List<Fragment> fragments)
         {
             return fragments.Select(f => f.Text).ToArray();
         }

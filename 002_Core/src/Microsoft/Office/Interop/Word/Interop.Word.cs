@@ -14,7 +14,6 @@ namespace Microsoft.Office.Interop.Word
     [System.Runtime.InteropServices.GuidAttribute("00020957-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("Range")]
-    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     public interface Paragraph
     {
         
@@ -33,7 +32,6 @@ namespace Microsoft.Office.Interop.Word
     [System.Runtime.InteropServices.GuidAttribute("00020958-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("Item")]
-    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     public interface Paragraphs : System.Collections.IEnumerable
     {
         
@@ -49,7 +47,6 @@ namespace Microsoft.Office.Interop.Word
     [System.Runtime.InteropServices.GuidAttribute("0002095E-0000-0000-C000-000000000046")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("Text")]
-    [System.Runtime.InteropServices.TypeIdentifierAttribute()]
     public interface Range
     {
         
