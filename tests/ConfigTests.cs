@@ -36,7 +36,7 @@ namespace Tests
         [Fact]
         public void AQuoteBeforePunctuationClosesOnlyUnderUSSmartQuotes()
         {
-            Assert.Empty(TextSegmentTests.BreakDown("\"Go\", he said.").Sentences.Single().AllFragments);
+            Assert.Equal(new[] { "Go", "he said" }, TextSegmentTests.Texts(TextSegmentTests.BreakDown("\"Go\", he said.").Sentences.Single().DialogFragments));
 
             Config.AssumeUSSmartQuotes = true;
             Sentence sentence = TextSegmentTests.BreakDown("\"Go\", he said.").Sentences.Single();

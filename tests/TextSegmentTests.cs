@@ -62,6 +62,15 @@ namespace Tests
         }
 
         [Fact]
+        public void AQuoteLeftOpenHoldsDialogueToTheEnd()
+        {
+            Sentence sentence = BreakDown("He said, \"I went home. Then I slept.").Sentences.Single();
+
+            Assert.Equal(new[] { "He said" }, Texts(sentence.ProseFragments));
+            Assert.Equal(new[] { "I went home", "Then I slept" }, Texts(sentence.DialogFragments));
+        }
+
+        [Fact]
         public void ContainsAddsAnEntryForEachFragmentWithTheWholeWord()
         {
             TextSegment segment = BreakDown("He said, quietly, that he would go.");

@@ -240,15 +240,11 @@ namespace Core.Common
         Draft = 12,
     }
 
-    /// <summary>
-    /// ReadOnly and Trash share the value 2, so they compare equal and cannot be told apart once
-    /// stored or parsed.
-    /// </summary>
     public enum ItemStatus
     {
         Active = 1,
         ReadOnly = 2,
-        Trash = 2,
+        Trash = 3,
     }
 
     /// <summary>

@@ -188,6 +188,11 @@ namespace Core.Engine
                                 i = NIndex;
                         }
                     }
+
+                    // A quote left open, with no close quote that counts, holds dialogue up to the
+                    // end of the sentence, as in dialogue that runs on into the next paragraph.
+                    if (NIndex != -1)
+                        sentence.DialogFragments.AddRange(GetProseFragments(sentence.TheSentence.Substring(NIndex + 1), false));
                 }
                 else
                     sentence.ProseFragments.AddRange(GetProseFragments(sentence.TheSentence, false));
