@@ -65,10 +65,10 @@ namespace Core.Engine
             char cOpenQuote = Config.OpenQuote;
             string s = Paragraph.AsText;
             int len = s.Length;
-            int Province;
+            int Start;
             bool bInsideQuotes = false;
             bool bIgnoreCloseQuote = false;
-            Province = 0;
+            Start = 0;
             Core.Engine.Sentence sentence;
 
             // The extra pass at i == len flushes any trailing text that has no closing
@@ -87,8 +87,8 @@ namespace Core.Engine
                 }
                 if (i == len)
                 {
-                    string x = s.Substring(Province, i - Province).TrimStart();
-                    Province = i + 1;
+                    string x = s.Substring(Start, i - Start).TrimStart();
+                    Start = i + 1;
                     if (x.Length > 0)
                     {
                         sentence = new Core.Engine.Sentence(x);
@@ -102,15 +102,15 @@ namespace Core.Engine
                 // its surrounding sentence.
                 if (bInsideQuotes == false && (s[i] == '.' || s[i] == '?' || s[i] == '!'))
                 {
-                    string x = s.Substring(Province, (i - Province) + 1).TrimStart();
+                    string x = s.Substring(Start, (i - Start) + 1).TrimStart();
 
-                    // A period ending a title abbreviation does not end the sentence; Province
+                    // A period ending a title abbreviation does not end the sentence; Start
                     // stays put so the next break includes this text.
                     if (s[i] == '.' && StringsHelper.EndsWithTitlePeriod(x))
                     {
                         continue;
                     }
-                    Province = i + 1;
+                    Start = i + 1;
 
                     if (x.Length > 0)
                     {
@@ -153,8 +153,7 @@ namespace Core.Engine
 
                     // Text before the first open quote is prose that precedes the dialogue.
                     NIndex = sentence.TheSentence.IndexOf(cOpenQuote);
-                    int Province = 0;
-                    string cFrag1 = sentence.TheSentence.Substring(Province, NIndex);
+                    string cFrag1 = sentence.TheSentence.Substring(0, NIndex);
                     if (NIndex != 0)
                         sentence.ProseFragments.AddRange(GetProseFragments(cFrag1, true));
 
@@ -222,7 +221,7 @@ namespace Core.Engine
             cf.Replace('\n', '\r');
 
             int Count = sText.Length;
-            int Province = 0;
+            int Start = 0;
             bool StillGoing = true;
             bool EndOfText = false;
             bool TakeRemainder = false;
@@ -274,23 +273,23 @@ namespace Core.Engine
                 if (cf[i] == '\r' || EndOfText)
                 {
                     if (EndOfText == true && TakeRemainder == true)
-                        frag = cf.ToString(Province, Count - Province).Trim();
+                        frag = cf.ToString(Start, Count - Start).Trim();
                     else
-                        frag = cf.ToString(Province, i - Province).Trim();
+                        frag = cf.ToString(Start, i - Start).Trim();
 
                     if (frag.Length > 0)
                     {
                         proseFragments.Add(new Fragment()
                         {
                             Text = frag,
-                            PostDialogueFragment = postDialogue && proseFragments.Count == 0 ? true : false
+                            PostDialogueFragment = postDialogue && proseFragments.Count == 0
                         });
                         StillGoing = false;
                     }
 
-                    // Province points at the break character itself; the Trim above removes it
+                    // Start points at the break character itself; the Trim above removes it
                     // from the next fragment.
-                    Province = i;
+                    Start = i;
                 }
             }
             // Text with no break at all becomes a single fragment, never flagged as post-dialogue.
