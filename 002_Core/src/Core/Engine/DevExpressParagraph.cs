@@ -27,7 +27,7 @@ namespace Core.Engine
         {
             get
             {
-                string us = string.Empty;
+                string text = string.Empty;
 
                 try
                 {
@@ -36,7 +36,7 @@ namespace Core.Engine
                         Paragraph p = this.Paragraph as Paragraph;
 
                         if(Document!=null)
-                            us = Document.GetText(p.Range);                       
+                            text = Document.GetText(p.Range);                       
                     }
                 }
                 catch (System.Exception ex)
@@ -44,7 +44,7 @@ namespace Core.Engine
                     Common.Logger.LogException(ex, false);
                 }
 
-                return us;
+                return text;
             }
         }
 

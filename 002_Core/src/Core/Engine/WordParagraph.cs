@@ -13,7 +13,7 @@ namespace Core.Engine
         {
             get
             {
-                string us = string.Empty;
+                string text = string.Empty;
 
                 try
                 {
@@ -21,7 +21,7 @@ namespace Core.Engine
                     {
                         // Word's range text may include the trailing paragraph mark, which later
                         // ends the final sentence as ordinary text.
-                        us = (this.Paragraph as Paragraph).Range.Text;
+                        text = (this.Paragraph as Paragraph).Range.Text;
                     }
                 }
                 catch (System.Exception ex)
@@ -29,7 +29,7 @@ namespace Core.Engine
                     Logger.LogException(ex, false);
                 }
 
-                return us;
+                return text;
             }
         }
     }
